@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+
+namespace VelraTro.FacePlusPlus.Request
+{
+    public class CreateAlbumRequest : BaseRequest
+    {
+
+    }
+}

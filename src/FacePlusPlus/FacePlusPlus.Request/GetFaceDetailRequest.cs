@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+using System.Text.Json.Serialization;
+
+namespace VelraTro.FacePlusPlus.Request
+{
+    public class GetFaceDetailRequest : BaseRequest
+    {
+        /// <summary>
+        /// 人脸检测标识
+        /// 格式([a-z0-9A-Z_-]{8,64})
+        /// </summary>
+        [JsonProperty("face_token")]
+        [JsonPropertyName("face_token")]
+        public string FaceToken { get; set; }
+
+        /// <summary>
+        /// 相册的token
+        /// 格式([a-z0-9A-Z_-]{8,64})
+        /// </summary>
+        [JsonProperty("facealbum_token")]
+        [JsonPropertyName("facealbum_token")]
+        public string FaceAlbumToken { get; set; }
+    }
+}
