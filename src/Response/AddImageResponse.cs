@@ -1,4 +1,5 @@
 using VelraTro.FacePlusPlus.Model;
+using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
@@ -13,15 +14,18 @@ namespace VelraTro.FacePlusPlus.Response
         /// <summary>
         /// 图片image_id
         /// </summary>
+        [JsonProperty("image_id")]
         [JsonPropertyName("image_id")]
         public string ImageId { get; set; }
 
         /// <summary>
         /// 添加到的相册的facealbum_token
         /// </summary>
+        [JsonProperty("facealbum_token")]
         [JsonPropertyName("facealbum_token")]
         public string AlbumToken { get; set; }
 
+        [JsonProperty("faces")]
         [JsonPropertyName("faces")]
         public List<FaceInfo> Faces { get; set; } = new List<FaceInfo>();
 

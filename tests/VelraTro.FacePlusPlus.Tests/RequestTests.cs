@@ -39,6 +39,8 @@ namespace VelraTro.FacePlusPlus.Tests
                 """{ "api_key": "key", "api_secret": "secret", "facealbum_token": "album-1", "callback_url": "http://localhost/done", "image_url": "http://localhost/a.jpg", "image_base64": "AAEC" }""");
             BothSerializers.AssertWrites(new DeleteFaceRequest { ApiKey = "key", ApiSecret = "secret", FaceAlbumToken = "album-1", FaceTokens = "f1,f2", ImageId = "img-1" },
                 """{ "api_key": "key", "api_secret": "secret", "facealbum_token": "album-1", "face_tokens": "f1,f2", "image_id": "img-1" }""");
+            BothSerializers.AssertWrites(new UpdateFaceGroupRequest { ApiKey = "key", ApiSecret = "secret", FaceAlbumToken = "album-1", FaceTokens = "f1,f2", NewGroupId = "grp9" },
+                """{ "api_key": "key", "api_secret": "secret", "facealbum_token": "album-1", "face_tokens": "f1,f2", "new_group_id": "grp9" }""");
         }
     }
 }

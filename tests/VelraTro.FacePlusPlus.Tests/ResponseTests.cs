@@ -71,6 +71,14 @@ namespace VelraTro.FacePlusPlus.Tests
                 Assert.Equal(("f1", 3), (face.FaceToken, face.Rectangle.Width));
             }
 
+            foreach (var added in BothSerializers.Read<AddImageResponse>("""
+                { "image_id": "img-add", "facealbum_token": "alb-add", "faces": [ { "face_token": "f1", "face_rectangle": { "top": 1, "left": 2, "width": 3, "height": 4 } } ] }
+                """))
+            {
+                Assert.Equal(("img-add", "alb-add"), (added.ImageId, added.AlbumToken));
+                Assert.Equal("f1", Assert.Single(added.Faces).FaceToken);
+            }
+
             foreach (var deleted in BothSerializers.Read<DeleteFaceResponse>("""
                 { "facealbum_token": "album-1", "face_removed_count": 1, "face_removed_detail": [ "f1" ], "face_failure_detail": [ { "face_token": "f2", "reason": "NOT_IN_ALBUM" } ] }
                 """))

@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using System.Text.Json.Serialization;
 
 namespace VelraTro.FacePlusPlus.Request
@@ -8,6 +9,7 @@ namespace VelraTro.FacePlusPlus.Request
         /// 相册的token
         /// 格式([a-z0-9A-Z_-]{8,64})
         /// </summary>
+        [JsonProperty("facealbum_token")]
         [JsonPropertyName("facealbum_token")]
         public string FaceAlbumToken { get; set; }
 
@@ -15,6 +17,7 @@ namespace VelraTro.FacePlusPlus.Request
         /// 分组下人脸的token，分隔符为[,]（英文逗号），最多5个token
         /// 格式([a-z0-9A-Z_-]{8,64})
         /// </summary>
+        [JsonProperty("face_tokens")]
         [JsonPropertyName("face_tokens")]
         public string FaceTokens { get; set; }
 
@@ -23,6 +26,7 @@ namespace VelraTro.FacePlusPlus.Request
         /// 格式([a-z0-9A-Z_-]{8,64})
         /// 这个值在实际调用的时候会被转换成全大写
         /// </summary>
+        [JsonProperty("new_group_id")]
         [JsonPropertyName("new_group_id")]
         public string NewGroupId { get; set; }
     }
