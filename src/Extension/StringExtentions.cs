@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace System
@@ -9,7 +10,7 @@ namespace System
             if (string.IsNullOrWhiteSpace(text) || !Regex.IsMatch(text, @"^[+-]?\d+(\.\d+)?$", RegexOptions.Compiled))
                 return defaultValue;
 
-            return Convert.ToInt64(text);
+            return (long)decimal.Parse(text, CultureInfo.InvariantCulture);
         }
     }
 }
