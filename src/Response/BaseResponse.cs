@@ -56,11 +56,11 @@ namespace VelraTro.FacePlusPlus.Response
             if (UniqueErrorMessages != null && UniqueErrorMessages.TryGetValue(ErrorCode, out message))
                 return message;
 
-            var pairs = ErrorCode.IndexOf(':');
-            if (pairs > 0)
+            var separatorIndex = ErrorCode.IndexOf(':');
+            if (separatorIndex > 0)
             {
-                var key   = ErrorCode.Substring(0, pairs).Trim();
-                var value = ErrorCode.Substring(pairs + 1).Trim();
+                var key   = ErrorCode.Substring(0, separatorIndex).Trim();
+                var value = ErrorCode.Substring(separatorIndex + 1).Trim();
 
                 if (PUBLIC_ERROR_MESSAGE.TryGetValue(key, out message))
                     return string.Format(message, value);
